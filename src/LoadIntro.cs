@@ -1,0 +1,24 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class LoadIntro : MonoBehaviour
+{
+	[global::System.Diagnostics.DebuggerHidden]
+	[global::System.Diagnostics.DebuggerStepThrough]
+	public virtual global::System.Collections.IEnumerator Start()
+	{
+		// Unity runs an IEnumerator Start as a coroutine, so this waits 44 seconds before loading
+		// "Intro 2".
+		yield return new WaitForSeconds((float) 44);
+		Application.LoadLevel("Intro 2");
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -10,7 +10,7 @@ public class LoadIntro : MonoBehaviour
 	{
 		// Unity runs an IEnumerator Start as a coroutine, so this waits 44 seconds before loading
 		// "Intro 2".
-		yield return new WaitForSeconds((float) 44);
+		yield return new WaitForSeconds(44);
 		Application.LoadLevel("Intro 2");
 	}
 

@@ -1,12 +1,11 @@
 using System;
+using System.Collections;
 using UnityEngine;
 
 [Serializable]
 public class LoadIntro : MonoBehaviour
 {
-	[global::System.Diagnostics.DebuggerHidden]
-	[global::System.Diagnostics.DebuggerStepThrough]
-	public virtual global::System.Collections.IEnumerator Start()
+	public virtual IEnumerator Start()
 	{
 		// Unity runs an IEnumerator Start as a coroutine, so this waits 44 seconds before loading
 		// "Intro 2".
